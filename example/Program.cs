@@ -13,12 +13,12 @@ namespace Example
     {
         public static void Main()
         {
-            Console.WriteLine("J1 hazard rating numbers:");
+            Console.WriteLine("Hazard rating numbers:");
             foreach (var hrn in new[] { 0.5, 4.0, 30.0, 75.0, 400.0, 1200.0 })
                 Console.WriteLine("  {0}: {1}, {2}, {3}", hrn, hrn.ToHazardRatingColour().Name,
                     hrn.ToHazardRatingText(), hrn.ToHazardRatingActionText());
 
-            Console.WriteLine("J2 performance levels:");
+            Console.WriteLine("Performance levels:");
             foreach (var (category, level) in new[] { ('B', 2), ('E', 1), ('A', 2) })
             {
                 try
@@ -39,7 +39,7 @@ namespace Example
                 new ControlIntegrity62061 { Name = "Guard door", MachineId = press.Id, SeverityValue = 3 },
                 new ControlIntegrity13849 { Name = "Emergency stop", MachineId = press.Id, SeverityOfInjury = "S2" }
             };
-            Console.WriteLine("J3 control integrity on {0}:", press);
+            Console.WriteLine("Control integrity on {0}:", press);
             foreach (var assessment in press.ControlIntegrityAssessments)
                 Console.WriteLine("  {0}: {1}", assessment, assessment.ControlIntegrityType);
 
@@ -47,7 +47,7 @@ namespace Example
             var project = new Project { Id = Guid.NewGuid(), ProjectNumber = "P-001", Name = "Line 1 audit",
                 CompanyId = company.Id, Machines = new List<Machine> { press, saw } };
             company.Projects.Add(project);
-            Console.WriteLine("J4 shown by name:");
+            Console.WriteLine("Shown by name:");
             var shown = new object[]
             {
                 company, project, press, saw,
@@ -61,10 +61,10 @@ namespace Example
             foreach (var item in shown) Console.WriteLine("  " + item);
 
             var copy = new Project { Id = project.Id, Name = "Other name" };
-            Console.WriteLine("J5 object types {0}, {1}, {2}; equal to a copy with its Id: {3}; to another project: {4}",
+            Console.WriteLine("Object types {0}, {1}, {2}; equal to a copy with its Id: {3}; to another project: {4}",
                 company.ObjectType, press.ObjectType, project.ObjectType, project.Equals(copy), project.Equals(new Project()));
 
-            Console.WriteLine("J6 {0}", Constants.AppName);
+            Console.WriteLine(Constants.AppName);
             Console.WriteLine("  app data: " + Constants.AppDataLocation);
             Console.WriteLine("  risk data: " + Constants.RiskDataLocation);
             for (var i = 0; i < 50 && Constants.UserFullName == null; i++) Thread.Sleep(100);
@@ -74,7 +74,7 @@ namespace Example
             var rating = new HazardRating { Name = "Crush", LikelihoodOfOccurance = 2, FrequencyOfExposure = 1.5,
                 DegreeOfPossibleHarm = 4, NumberOfPersons = 1, Photographs = new List<Photograph> { new Photograph { Title = "Tool area" } } };
             var answer = new ChecklistAnswer { QuestionId = question.Id };
-            Console.WriteLine("J7 a new answer is {0}", answer.AnswerState);
+            Console.WriteLine("A new answer is {0}", answer.AnswerState);
             answer.AnswerState = ChecklistAnswerState.Disagree;
             answer.RiskAssessments = new List<HazardRatingRiskAssessment>
             {
@@ -102,7 +102,7 @@ namespace Example
                 new CombinedReportRecordViewModel { ProjectGuid = project.Id, MachineGuid = press.Id,
                     Machine = new MachineReportViewModel { Name = press.Name } }
             } };
-            Console.WriteLine("J8 report '{0}': {1} project(s), {2} machine(s) selected, {3} row(s), photos {4}, 13849 {5}",
+            Console.WriteLine("Report '{0}': {1} project(s), {2} machine(s) selected, {3} row(s), photos {4}, 13849 {5}",
                 report.ReportOptions.ReportTitle, options.Projects.Count, options.Machines.Count, report.ReportData.Count,
                 options.IncludeMachinePhotos, options.IncludeMachine13849Assessments);
         }

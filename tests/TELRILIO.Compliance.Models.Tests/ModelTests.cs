@@ -15,7 +15,7 @@ namespace TELRILIO.Compliance.Models.Tests
     public class ModelTests
     {
         [Fact]
-        public void J1_HazardRatingNumberIsGraded()
+        public void HazardRatingNumberIsGraded()
         {
             Assert.Equal(Color.NavajoWhite, 75.0.ToHazardRatingColour());
             Assert.Equal("High", 75.0.ToHazardRatingText());
@@ -25,7 +25,7 @@ namespace TELRILIO.Compliance.Models.Tests
         [Theory]
         [InlineData(5, "LightGreen"), InlineData(5.1, "LightGoldenrodYellow"), InlineData(50, "LightGoldenrodYellow")]
         [InlineData(50.1, "NavajoWhite"), InlineData(500, "NavajoWhite"), InlineData(500.1, "LightCoral")]
-        public void J1_ColourBandsIncludeTheirUpperLimit(double hrn, string colour)
+        public void ColourBandsIncludeTheirUpperLimit(double hrn, string colour)
         {
             Assert.Equal(colour, hrn.ToHazardRatingColour().Name);
         }
@@ -38,7 +38,7 @@ namespace TELRILIO.Compliance.Models.Tests
         [InlineData(100, "High", "Action within 1 week"), InlineData(100.1, "Very High", "Action within 1 day")]
         [InlineData(500, "Very High", "Action within 1 day"), InlineData(500.1, "Extreme", "Action immediately")]
         [InlineData(1000, "Extreme", "Action immediately"), InlineData(1000.1, "Unacceptable", "Stop the activity")]
-        public void J1_TextBandsIncludeTheirUpperLimit(double hrn, string text, string action)
+        public void TextBandsIncludeTheirUpperLimit(double hrn, string text, string action)
         {
             Assert.Equal(text, hrn.ToHazardRatingText());
             Assert.Equal(action, hrn.ToHazardRatingActionText());
@@ -46,7 +46,7 @@ namespace TELRILIO.Compliance.Models.Tests
 
         [Theory]
         [InlineData('B', 2), InlineData('A', 1)]
-        public void J2_PerformanceLevelIsAccepted(char category, int level)
+        public void PerformanceLevelIsAccepted(char category, int level)
         {
             var pl = new PerformanceLevel(category, level);
             Assert.Equal(category, pl.Category);
@@ -55,13 +55,13 @@ namespace TELRILIO.Compliance.Models.Tests
 
         [Theory]
         [InlineData('B', 0), InlineData('B', 3), InlineData('F', 1), InlineData('A', 2), InlineData('E', 2)]
-        public void J2_PerformanceLevelIsRefused(char category, int level)
+        public void PerformanceLevelIsRefused(char category, int level)
         {
             Assert.Throws<ArgumentException>(() => new PerformanceLevel(category, level));
         }
 
         [Fact]
-        public void J3_ControlIntegrityReportsItsStandard()
+        public void ControlIntegrityReportsItsStandard()
         {
             var machine = new Machine { ControlIntegrityAssessments = new List<ControlIntegrity>
                 { new ControlIntegrity62061 { Name = "Guard door" }, new ControlIntegrity13849 { Name = "E-stop" } } };
@@ -71,7 +71,7 @@ namespace TELRILIO.Compliance.Models.Tests
         }
 
         [Fact]
-        public void J4_RecordsShowByName()
+        public void RecordsShowByName()
         {
             Assert.Equal("Acme", new Company { Name = "Acme" }.ToString());
             Assert.Equal("P1 - Audit", new Project { ProjectNumber = "P1", Name = "Audit" }.ToString());
@@ -91,7 +91,7 @@ namespace TELRILIO.Compliance.Models.Tests
         }
 
         [Fact]
-        public void J5_RecordsAreIdentified()
+        public void RecordsAreIdentified()
         {
             var project = new Project { Id = Guid.NewGuid(), Name = "A" };
             Assert.Equal("Project", project.ObjectType);
@@ -101,7 +101,7 @@ namespace TELRILIO.Compliance.Models.Tests
         }
 
         [Fact]
-        public void J6_ConstantsNameTheApplicationAndUser()
+        public void ConstantsNameTheApplicationAndUser()
         {
             Assert.Equal("Compliance Risk Software", Constants.AppName);
             Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Constants.AppName),
@@ -112,7 +112,7 @@ namespace TELRILIO.Compliance.Models.Tests
         }
 
         [Fact]
-        public void J7_ProjectIsDescribed()
+        public void ProjectIsDescribed()
         {
             var company = new Company();
             Assert.Empty(company.Projects);
@@ -127,7 +127,7 @@ namespace TELRILIO.Compliance.Models.Tests
         }
 
         [Fact]
-        public void J8_ReportOptionsStartEmptyWithPhotosAnd13849Included()
+        public void ReportOptionsStartEmptyWithPhotosAnd13849Included()
         {
             var options = new ReportOptions();
             foreach (var ids in new[] { options.Companies, options.Projects, options.Machines, options.Checklists, options.EN13849, options.EN62061 })
